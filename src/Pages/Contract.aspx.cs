@@ -6,7 +6,6 @@ using System.Text;
 using CalreRio.Portals.Data;
 using CalreRio.Portals.Data.DataTypes;
 using CalreRio.Portals.Data.GetData;
-using CalreRio.Portals.Data.CallWS;
 using CalreRio.Portals.Data.Helpers;
 
 namespace CalreRio.Portals.Clients.Pages
@@ -17,7 +16,6 @@ namespace CalreRio.Portals.Clients.Pages
     using System.Web.UI.HtmlControls;
     using Clients.App_Code;
     using Clients.Controls;
-    using Data.CallWS.ML;
     using Telerik.Web.UI;
 
     /// <summary>
@@ -599,7 +597,7 @@ namespace CalreRio.Portals.Clients.Pages
 
             TranslatePage();
 
-            SetupBars(strClientID, contract, multiCommContract, isMultiContract);
+            SetupBars(strClientID, contract, multiCommContract, isMultiContract, 2);
 
             TopBar tb = Master.FindControl("TopBar") as TopBar;
             tb.SetLanguageMenu();

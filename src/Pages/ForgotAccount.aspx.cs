@@ -8,8 +8,6 @@ using Telerik.Web.UI;
 
 using CalreRio.Portals.Clients.App_Code;
 using CalreRio.Portals.Clients.Controls;
-using CalreRio.Portals.Data.CallWS;
-using CalreRio.Portals.Data.CallWS.ML;
 using CalreRio.Portals.Data.GetData;
 
 using System.Globalization;

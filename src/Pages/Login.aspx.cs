@@ -35,7 +35,7 @@ namespace CalreRio.Portals.Clients.Pages
         {
             txtPassword.Text = HttpUtility.UrlDecode(txtPassword.Text);
 
-            if (Session["CLIENT_ID"] == null)
+            if (Session["ClientID"] == null)
             {
                 if (!String.IsNullOrEmpty(Request.QueryString.ToString()))
                 {
@@ -135,7 +135,7 @@ namespace CalreRio.Portals.Clients.Pages
             ltrGainAccess.Text = rm_login.GetString("gain_access", ci_login);
             ltrForgotPassword.Text = rm_login.GetString("forgot_password", ci_login);
             ltrPleaseSignIn.Text = rm_login.GetString("please_sign_in", ci_login);
-            ltrWrongLogin.Text = rm_login.GetString("wrong_login", ci_login);
+            ltrWrongLogin.Text = rm_login.GetString(Request.QueryString.ToString() == "Error1" ? "wrong_login_contracts" : "wrong_login", ci_login);
             ltrbtnTextSignIn.Text = rm_login.GetString("sign_in", ci_login);
             txtUsername.Attributes["placeholder"] = rm_login.GetString("userid", ci_login);
             txtPassword.Attributes["placeholder"] = rm_login.GetString("password", ci_login);

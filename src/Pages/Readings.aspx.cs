@@ -1,4 +1,5 @@
 using CalreRio.Portals.Data;
+using GetData = CalreRio.Portals.Data.GetData;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-namespace Resources {
+namespace CalreRio.Portals.Clients.Resources {
     /// <summary>
     ///   Uma classe de recurso fortemente tipado, para pesquisar cadeias de caracteres localizadas etc.
     /// </summary>

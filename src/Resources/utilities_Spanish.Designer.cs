@@ -1,4 +1,4 @@
-namespace Resources {
+namespace CalreRio.Portals.Clients.Resources {
     using System.Globalization;
     using System.Resources;
     using System.Diagnostics;

@@ -1,0 +1,8 @@
+namespace CalreRio.Portals.Data.DataTypes
+{
+    public class PlotBean
+    {
+        public string XValue { get; set; }
+        public decimal YValue { get; set; }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="CalreRio.Portals.Clients.Global" Language="C#" %>

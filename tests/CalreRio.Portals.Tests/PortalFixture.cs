@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace CalreRio.Portals.Tests
+{
+    /// <summary>
+    /// Starts the portal with the project's start command on its own port and a fresh database, once
+    /// for every test class in the "Portal" collection.
+    /// </summary>
+    public sealed class PortalFixture : IDisposable
+    {
+        public const int Port = 18080;
+        public static readonly string Root = FindRoot();
+        public readonly string BaseUrl = "http://127.0.0.1:" + Port;
+        private readonly Process process;
+
+        public PortalFixture()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "calrerio-test-" + Guid.NewGuid().ToString("N"));
+            var start = new ProcessStartInfo("setsid", "bash " + Path.Combine(Root, "start.sh"))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            start.EnvironmentVariables["PORT"] = Port.ToString();
+            start.EnvironmentVariables["DATA_DIR"] = data;
+            start.EnvironmentVariables["NO_BUILD"] = "1";
+            process = Process.Start(start);
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
+
+            for (int i = 0; i < 240; i++)
+            {
+                try
+                {
+                    using (var client = new HttpClient { Timeout = TimeSpan.FromSeconds(60) })
+                    {
+                        if (client.GetAsync(BaseUrl + "/Pages/Login").Result.StatusCode == HttpStatusCode.OK)
+                            return;
+                    }
+                }
+                catch (AggregateException) { }
+                Thread.Sleep(500);
+            }
+            Dispose();
+            throw new InvalidOperationException("The portal did not start.");
+        }
+
+        public Browser NewBrowser()
+        {
+            return new Browser(BaseUrl);
+        }
+
+        public void Dispose()
+        {
+            Process.Start("kill", "-TERM -" + process.Id).WaitForExit();
+            process.WaitForExit(10000);
+        }
+
+        private static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "start.sh")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+    }
+
+    [CollectionDefinition("Portal")]
+    public class PortalCollection : ICollectionFixture<PortalFixture> { }
+
+    /// <summary>
+    /// One user's session: cookies, the last page and its Web Forms hidden fields.
+    /// </summary>
+    public sealed class Browser
+    {
+        private readonly HttpClient client;
+        public string Html { get; private set; }
+        public Uri Url { get; private set; }
+
+        public Browser(string baseUrl)
+        {
+            client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() })
+            {
+                BaseAddress = new Uri(baseUrl),
+                Timeout = TimeSpan.FromSeconds(120),
+            };
+        }
+
+        public string Get(string path)
+        {
+            return Read(client.GetAsync(path).Result);
+        }
+
+        /// <summary>Posts the last page's form back with its hidden fields and the given fields.</summary>
+        public string PostBack(IDictionary<string, string> fields)
+        {
+            var form = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*>"))
+            {
+                string name = Regex.Match(m.Value, "name=\"([^\"]*)\"").Groups[1].Value;
+                form[name] = WebUtility.HtmlDecode(Regex.Match(m.Value, "value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            foreach (var field in fields)
+                form[field.Key] = field.Value;
+            return Read(client.PostAsync(Url, new FormUrlEncodedContent(form)).Result);
+        }
+
+        /// <summary>Calls a page's [WebMethod] as the pages' scripts do; answers the JSON text.</summary>
+        public string CallPageMethod(string pageAndMethod, string json)
+        {
+            var response = client.PostAsync(pageAndMethod, new StringContent(json, Encoding.UTF8, "application/json")).Result;
+            return response.Content.ReadAsStringAsync().Result;
+        }
+
+        public Browser Login(string user, string password)
+        {
+            Get("/Pages/Login");
+            PostBack(new Dictionary<string, string> { { "txtUsername", user }, { "txtPassword", password } });
+            return this;
+        }
+
+        private string Read(HttpResponseMessage response)
+        {
+            Url = response.RequestMessage.RequestUri;
+            Html = response.Content.ReadAsStringAsync().Result;
+            return Html;
+        }
+    }
+}
