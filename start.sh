@@ -9,6 +9,7 @@ root=$(cd "$(dirname "$0")" && pwd)
 port=${PORT:-8080}
 data=$(mkdir -p "${DATA_DIR:-$root/data}" && cd "${DATA_DIR:-$root/data}" && pwd)
 export CALRERIO_DB=${CALRERIO_DB:-$data/portal.db}
+export MONO_MANAGED_WATCHER=enabled  # Mono's own watcher sees changes behind the web root's links
 
 [ -n "${NO_BUILD:-}" ] || dotnet build "$root/CalreRio.Portals.slnx" -nologo -v q
 if [ ! -f "$CALRERIO_DB" ]; then

@@ -13,10 +13,11 @@
             <div class="language">
                 <img id="imgCountryFlag" runat="server" alt="" /> <asp:Literal ID="ltrCountry" runat="server" />
                 <ul>
-                    <%-- Bound on every request after Page_Load, which reads the "?culture&resource" query. --%>
+                    <%-- Bound on every request after Page_Load, which reads the "?culture&resource" query; the
+                         resource goes in as "=resource" since Mono joins two key-less values with "," --%>
                     <asp:Repeater ID="rptSelectLanguage" runat="server" OnLoad="SelectLanguage_SelectedIndexChanged">
                         <ItemTemplate>
-                            <li><a href="/Pages/Login?<%# Eval("Value") %>&<%# Eval("Resource") %>"><img src="<%# Eval("ImgURL") %>" alt="" /> <%# Eval("Text") %></a></li>
+                            <li><a href="/Pages/Login?<%# Eval("Value") %>&=<%# Eval("Resource") %>"><img src="<%# Eval("ImgURL") %>" alt="" /> <%# Eval("Text") %></a></li>
                         </ItemTemplate>
                     </asp:Repeater>
                 </ul>

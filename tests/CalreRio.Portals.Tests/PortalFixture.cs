@@ -20,11 +20,13 @@ namespace CalreRio.Portals.Tests
         public const int Port = 18080;
         public static readonly string Root = FindRoot();
         public readonly string BaseUrl = "http://127.0.0.1:" + Port;
+        public readonly string Database;
         private readonly Process process;
 
         public PortalFixture()
         {
             string data = Path.Combine(Path.GetTempPath(), "calrerio-test-" + Guid.NewGuid().ToString("N"));
+            Database = Path.Combine(data, "portal.db");
             var start = new ProcessStartInfo("setsid", "bash " + Path.Combine(Root, "start.sh"))
             {
                 UseShellExecute = false,
@@ -53,6 +55,13 @@ namespace CalreRio.Portals.Tests
             }
             Dispose();
             throw new InvalidOperationException("The portal did not start.");
+        }
+
+        /// <summary>Runs SQL on the instance's database with the sqlite3 command.</summary>
+        public void Sql(string sql)
+        {
+            var run = Process.Start(new ProcessStartInfo("sqlite3", Database + " \"" + sql + "\"") { UseShellExecute = false });
+            run.WaitForExit();
         }
 
         public Browser NewBrowser()
@@ -113,6 +122,15 @@ namespace CalreRio.Portals.Tests
             foreach (var field in fields)
                 form[field.Key] = field.Value;
             return Read(client.PostAsync(Url, new FormUrlEncodedContent(form)).Result);
+        }
+
+        /// <summary>Clicks the last page's LinkButton whose id ends with the given one (a postback).</summary>
+        public string Click(string id, IDictionary<string, string> fields = null)
+        {
+            string target = Regex.Match(Html, @"__doPostBack\(&#39;([^&]*\$" + id + ")&#39;").Groups[1].Value;
+            var form = new Dictionary<string, string>(fields ?? new Dictionary<string, string>());
+            form["__EVENTTARGET"] = target.Length > 0 ? target : id;
+            return PostBack(form);
         }
 
         /// <summary>Calls a page's [WebMethod] as the pages' scripts do; answers the JSON text.</summary>
