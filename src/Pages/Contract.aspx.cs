@@ -622,7 +622,7 @@ namespace CalreRio.Portals.Clients.Pages
             ltrTitle_Contract.Text = rm.GetString("ncontrato", ci);
             ltrTitle_State.Text = rm.GetString("state", ci);
             ltrTitle_InitialDate.Text = rm.GetString("initialDate", ci);
-            ltrTitle_ConsumptionLocalAddress.Text = rm.GetString("general_info_person", ci);
+            ltrTitle_ConsumptionLocalAddress.Text = rm.GetString("consumptionLocal_address", ci);
 
             ltrTitle_Tariff.Text = rm.GetString("tariff", ci);
             ltrTitle_TariffType.Text = rm.GetString("tarifftype", ci);

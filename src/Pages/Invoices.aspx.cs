@@ -370,6 +370,8 @@ namespace CalreRio.Portals.Clients.Pages
                 else
                     invoiceHistoryUserControl.SetupPlot(contract, Contracts, null);
 
+                // Page_Load and then the grids' page/sort handlers each load the chart: keep one.
+                PanelPlot.Controls.Clear();
                 PanelPlot.Controls.Add(invoiceHistoryUserControl);
             }
         }

@@ -22,12 +22,13 @@ namespace CalreRio.Portals.Tests
         public readonly string BaseUrl = "http://127.0.0.1:" + Port;
         public readonly string Database;
         private readonly Process process;
+        private readonly string data;
 
         public PortalFixture()
         {
-            string data = Path.Combine(Path.GetTempPath(), "calrerio-test-" + Guid.NewGuid().ToString("N"));
+            data = Path.Combine(Path.GetTempPath(), "calrerio-test-" + Guid.NewGuid().ToString("N"));
             Database = Path.Combine(data, "portal.db");
-            var start = new ProcessStartInfo("setsid", "bash " + Path.Combine(Root, "start.sh"))
+            var start = new ProcessStartInfo("bash", Path.Combine(Root, "start.sh"))
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
@@ -35,12 +36,13 @@ namespace CalreRio.Portals.Tests
             };
             start.EnvironmentVariables["PORT"] = Port.ToString();
             start.EnvironmentVariables["DATA_DIR"] = data;
+            start.EnvironmentVariables["CALRERIO_DB"] = Database;
             start.EnvironmentVariables["NO_BUILD"] = "1";
             process = Process.Start(start);
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
 
-            for (int i = 0; i < 240; i++)
+            for (int i = 0; i < 240 && !process.HasExited; i++)
             {
                 try
                 {
@@ -71,7 +73,8 @@ namespace CalreRio.Portals.Tests
 
         public void Dispose()
         {
-            Process.Start("kill", "-TERM -" + process.Id).WaitForExit();
+            // nginx and fastcgi-mono-server4 name the data folder; the start command ends with nginx.
+            Process.Start("pkill", "-f " + data).WaitForExit();
             process.WaitForExit(10000);
         }
 
