@@ -43,7 +43,6 @@ namespace CalreRio.Portals.Tests
         public void ReadingsPage_ShowsTheContractsOwnReadingsInItsUnit(string user, string password, string contract, string leg, string shown, string hidden)
         {
             Browser browser = portal.NewBrowser().Login(user, password);
-            Assert.True(browser.Url.ToString().Contains("Overview"), "DIAG " + browser.Url + " " + Text(browser.Html));
             if (contract != null)
                 browser.CallPageMethod("/Pages/Overview.aspx/UpdateContract", "{\"contractID\":\"" + contract + "\"}");
             string text = Text(browser.Get("/Pages/Readings" + leg));
@@ -63,7 +62,7 @@ namespace CalreRio.Portals.Tests
                 string html = browser.Get("/Pages/Readings");
                 string contract = Regex.Match(html, "HiddenContractID\" value=\"([^\"]*)\"").Groups[1].Value;
                 string types = string.Join(",", Regex.Matches(html, "data-read-code='([^']*)'").Cast<Match>().Select(m => "\"" + m.Groups[1].Value + "\""));
-                Assert.True(contract == "CT1001", browser.Url + " " + Text(html).Substring(0, 600));
+                Assert.Equal("CT1001", contract);
                 Assert.Equal("\"V\",\"P\",\"C\"", types);
 
                 string answer = browser.CallPageMethod(CreateReading,
