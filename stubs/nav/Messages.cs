@@ -45,10 +45,10 @@ namespace CalreRio.Portals.Nav
         }
 
         /// <summary>
-        /// GETCHART;contract;months;: the consumption of the last complete months, from the billed
-        /// readings of every register, as Base64 of UTF-8
-        /// "days%perDay|Mon. yyyy|real|estimated|..." (a month is real or estimated after the
-        /// source of the reading that closes it).
+        /// GETCHART;contract;months;: the consumption of the last months up to today, from the billed
+        /// readings and the ones the client sent, of every register, as Base64 of UTF-8
+        /// "days%perDay|Mon. yyyy|real|estimated|..." (a month is estimated when the reading that
+        /// closes it is, else real).
         /// </summary>
         private string GetChart(string[] args)
         {
@@ -60,18 +60,18 @@ namespace CalreRio.Portals.Nav
                 throw new ArgumentException("GETCHART: unknown contract " + args[1]);
 
             var readings = Db.Query(
-                "SELECT read_code, read_date, source, billed_value FROM readings " +
-                "WHERE contract_no = @contract AND billed_value IS NOT NULL ORDER BY read_date, id",
+                "SELECT read_code, read_date, source, COALESCE(billed_value, communicated_value) AS value FROM readings " +
+                "WHERE contract_no = @contract AND COALESCE(billed_value, communicated_value) IS NOT NULL ORDER BY read_date, id",
                 r => new
                 {
                     Register = Convert.ToString(r["read_code"]),
                     Date = DateTime.ParseExact(Convert.ToString(r["read_date"]), "yyyy-MM-dd", CultureInfo.InvariantCulture),
-                    Real = Convert.ToString(r["source"]) == "Real",
-                    Value = Convert.ToDecimal(r["billed_value"])
+                    Real = Convert.ToString(r["source"]) != "Estimada",
+                    Value = Convert.ToDecimal(r["value"])
                 },
                 "@contract", args[1]);
 
-            DateTime end = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DateTime end = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1);
             DateTime first = end.AddMonths(-months);
             var fields = new List<string>();
             decimal total = 0;
@@ -101,7 +101,7 @@ namespace CalreRio.Portals.Nav
                 fields.Add(estimated.ToString("0.0", CultureInfo.InvariantCulture));
             }
 
-            int days = (end - first).Days;
+            int days = (DateTime.Today - first).Days + 1;
             string header = days.ToString(CultureInfo.InvariantCulture) + "%" + (total / days).ToString("0.00", CultureInfo.InvariantCulture);
 
             return Convert.ToBase64String(Encoding.UTF8.GetBytes(header + "|" + string.Join("|", fields)));

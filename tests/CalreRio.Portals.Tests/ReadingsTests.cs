@@ -73,6 +73,8 @@ namespace CalreRio.Portals.Tests
                 string text = Text(browser.Get("/Pages/Readings"));
                 Assert.Contains("Data Leitura Especial: " + DateTime.Now.ToString("dd/MM/yyyy") + " Vazio 99001,0 Site Ponta 99002,0 Site Cheias 99003,5 Site", text);
                 Assert.Contains("Cheias - Última Leitura 99003,50 kWh", text);
+                // and the chart's current month counts them
+                Assert.Matches(@"Real \(kWh\)(?: \d+){11} [1-9]\d* Consumo/Dia", text);
             }
             finally
             {
