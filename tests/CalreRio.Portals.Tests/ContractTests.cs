@@ -1,4 +1,3 @@
-using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -30,7 +29,7 @@ namespace CalreRio.Portals.Tests
         {
             Browser browser = portal.NewBrowser().Login("C002", "pass2");
             browser.CallPageMethod("/Pages/Overview.aspx/UpdateContract", "{\"contractID\":\"" + contract + "\"}");
-            string text = Text(browser.Get("/Pages/Contract" + leg));
+            string text = Browser.TextOf(browser.Get("/Pages/Contract" + leg));
 
             foreach (string field in shown.Split('|'))
                 Assert.Contains(field, text);
@@ -48,7 +47,7 @@ namespace CalreRio.Portals.Tests
                 Assert.Contains("\"Result\":true", answer);
                 Assert.Contains("NIB alterado com sucesso!", answer);
 
-                Assert.Contains("IBAN: GB82WEST12345698765432", Text(browser.Get("/Pages/Contract")));
+                Assert.Contains("IBAN: GB82WEST12345698765432", Browser.TextOf(browser.Get("/Pages/Contract")));
             }
             finally
             {
@@ -71,7 +70,7 @@ namespace CalreRio.Portals.Tests
                 Assert.Contains("\"Result\":" + (valid ? "true" : "false"), answer);
                 Assert.Contains(valid ? "NIB alterado com sucesso!" : "NIB Incorrecto", answer);
 
-                Assert.Contains("IBAN: " + (valid ? SampleIban : OtherIban), Text(browser.Get("/Pages/Contract")));
+                Assert.Contains("IBAN: " + (valid ? SampleIban : OtherIban), Browser.TextOf(browser.Get("/Pages/Contract")));
             }
             finally
             {
@@ -92,10 +91,5 @@ namespace CalreRio.Portals.Tests
         }
 
         /// <summary>The page's visible text, whitespace collapsed.</summary>
-        private static string Text(string html)
-        {
-            string text = Regex.Replace(html, "<script.*?</script>|<[^>]+>", " ", RegexOptions.Singleline);
-            return Regex.Replace(WebUtility.HtmlDecode(text), "\\s+", " ");
-        }
     }
 }

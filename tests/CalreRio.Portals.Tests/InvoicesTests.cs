@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -22,7 +21,7 @@ namespace CalreRio.Portals.Tests
         public void InvoicesPage_ShowsTheContractsInvoicesBillingChartMovementsAndAgreements()
         {
             string html = portal.NewBrowser().Login("C002", "pass2").Get(Page);
-            string text = Text(html);
+            string text = Browser.TextOf(html);
 
             Assert.Contains("FT2611-CT2001 Fatura 01/11/2026 30/11/2026 03/12/2026 23/12/2026 71,30 71,30 Em aberto", text);
             Assert.Contains("Faturação Por Mês CT2001", text);
@@ -56,13 +55,13 @@ namespace CalreRio.Portals.Tests
 
             string range = Filter(browser, "2026-11-01", "2026-11-30");
             Assert.Equal("5", MovementCount(range));
-            Assert.Contains("20/11/2026 21/11/2026 CT2001 Pagamento FT2610-CT2001", Text(range));
-            Assert.DoesNotContain("Fatura FT2611-CT2001", Text(range));
+            Assert.Contains("20/11/2026 21/11/2026 CT2001 Pagamento FT2610-CT2001", Browser.TextOf(range));
+            Assert.DoesNotContain("Fatura FT2611-CT2001", Browser.TextOf(range));
 
             Assert.Equal("6", MovementCount(Filter(browser, "2026-11-15", "")));
             string until = Filter(browser, "", "05/11/2025");
             Assert.Equal("3", MovementCount(until));
-            Assert.Contains("03/11/2025 03/11/2025 CT2001 Fatura FT2510-CT2001 68,00", Text(until));
+            Assert.Contains("03/11/2025 03/11/2025 CT2001 Fatura FT2510-CT2001 68,00", Browser.TextOf(until));
 
             Assert.Equal("81", MovementCount(Filter(browser, "", "")));
         }
@@ -83,12 +82,6 @@ namespace CalreRio.Portals.Tests
         {
             string grid = html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolder1_RadGridCurrentAccount\""));
             return Regex.Match(grid, "</a>\\s+(\\d+) Items in").Groups[1].Value;
-        }
-
-        private static string Text(string html)
-        {
-            string text = Regex.Replace(html, "<script.*?</script>|<[^>]+>", " ", RegexOptions.Singleline);
-            return Regex.Replace(WebUtility.HtmlDecode(text), "\\s+", " ");
         }
     }
 }

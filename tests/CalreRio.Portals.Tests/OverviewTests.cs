@@ -26,7 +26,7 @@ namespace CalreRio.Portals.Tests
         public void Overview_ShowsTheClientsSummaryChartsAndMessages(string user, string password, string contract, string shown, string monthlyConsumption, bool accumulated)
         {
             string html = portal.NewBrowser().Login(user, password).Get("/Pages/Overview");
-            string text = Text(html);
+            string text = Browser.TextOf(html);
 
             foreach (string field in shown.Split('|'))
                 Assert.Contains(field, text);
@@ -57,7 +57,7 @@ namespace CalreRio.Portals.Tests
 
                 List<string> ids = MessageIds(browser.Get("/Pages/Overview"));
                 Assert.Equal(before + 1, ids.Count);
-                Assert.Matches("Detalhar \\d\\d/\\d\\d/\\d{4} \\d\\d:\\d\\d Informação Não Detalhar", Text(browser.Html));
+                Assert.Matches("Detalhar \\d\\d/\\d\\d/\\d{4} \\d\\d:\\d\\d Informação Não Detalhar", Browser.TextOf(browser.Html));
                 // The ';' that separates the ERP call's fields is sent as ','.
                 Assert.Contains("OverviewTests: a fatura, de novembro", Read(browser, ids[0]));
             }
@@ -100,10 +100,10 @@ namespace CalreRio.Portals.Tests
         public void SwitchContract_FromTheTopBarButNotToAnotherClientsContract()
         {
             Browser browser = portal.NewBrowser().Login("C002", "pass2");
-            Assert.Contains("Consumos Por MêsCT2001", Text(browser.Get("/Pages/Overview")));
+            Assert.Contains("Consumos Por MêsCT2001", Browser.TextOf(browser.Get("/Pages/Overview")));
 
             SelectContract(browser, "CT2002");
-            string text = Text(browser.Get("/Pages/Overview"));
+            string text = Browser.TextOf(browser.Get("/Pages/Overview"));
             Assert.Contains("Faturação Por Mês CT2002", text);
             Assert.Contains("Consumos Por MêsCT2002", text);
             // CT2002's messages, not CT2001's.
@@ -113,7 +113,7 @@ namespace CalreRio.Portals.Tests
             foreach (string other in new[] { "CT1001", "mc|MC9999", "" })
             {
                 SelectContract(browser, other);
-                Assert.Contains("Faturação Por Mês CT2002", Text(browser.Get("/Pages/Overview")));
+                Assert.Contains("Faturação Por Mês CT2002", Browser.TextOf(browser.Get("/Pages/Overview")));
             }
         }
 
@@ -123,20 +123,20 @@ namespace CalreRio.Portals.Tests
             Browser browser = portal.NewBrowser().Login("C002", "pass2");
             SelectContract(browser, "mc|MC2001");
             string html = browser.Get("/Pages/Overview");
-            Assert.Contains("Faturação Por Mês MC2001", Text(html));
-            Assert.Contains("Eletricidade Consumos Por MêsCT2005", Text(html));
+            Assert.Contains("Faturação Por Mês MC2001", Browser.TextOf(html));
+            Assert.Contains("Eletricidade Consumos Por MêsCT2005", Browser.TextOf(html));
             Assert.Matches("value=\"EL\" checked=\"checked\"", html);
             Assert.Contains("value=\"GN\"", html);
 
             html = browser.PostBack(new Dictionary<string, string> { { "__EVENTTARGET", LegRadios + "$1" }, { LegRadios, "GN" } });
             Assert.EndsWith("/Pages/Overview?GN", browser.Url.ToString());
-            Assert.Contains("Gás Natural Consumos Por MêsCT2006", Text(html));
+            Assert.Contains("Gás Natural Consumos Por MêsCT2006", Browser.TextOf(html));
             Assert.Matches("value=\"GN\" checked=\"checked\"", html);
 
             // Back to electricity.
             html = browser.PostBack(new Dictionary<string, string> { { "__EVENTTARGET", LegRadios + "$0" }, { LegRadios, "EL" } });
             Assert.EndsWith("/Pages/Overview?EL", browser.Url.ToString());
-            Assert.Contains("Consumos Por MêsCT2005", Text(html));
+            Assert.Contains("Consumos Por MêsCT2005", Browser.TextOf(html));
         }
 
         private static void SelectContract(Browser browser, string contract)
@@ -155,12 +155,6 @@ namespace CalreRio.Portals.Tests
         {
             string answer = browser.CallPageMethod("/Pages/Overview.aspx/GetMsgByRequestId", "{\"MessageID\":\"" + id + "\"}");
             return WebUtility.HtmlDecode(Regex.Unescape(answer));
-        }
-
-        private static string Text(string html)
-        {
-            string text = Regex.Replace(html, "<script.*?</script>|<[^>]+>", " ", RegexOptions.Singleline);
-            return Regex.Replace(WebUtility.HtmlDecode(text), "\\s+", " ");
         }
     }
 }

@@ -150,6 +150,13 @@ namespace CalreRio.Portals.Tests
             return this;
         }
 
+        /// <summary>The text a reader sees in the html: no tags or scripts, blanks folded.</summary>
+        public static string TextOf(string html)
+        {
+            string text = Regex.Replace(html, "<script.*?</script>|<[^>]+>", " ", RegexOptions.Singleline);
+            return Regex.Replace(WebUtility.HtmlDecode(text), "\\s+", " ");
+        }
+
         private string Read(HttpResponseMessage response)
         {
             Url = response.RequestMessage.RequestUri;

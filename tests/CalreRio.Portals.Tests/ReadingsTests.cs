@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -45,7 +44,7 @@ namespace CalreRio.Portals.Tests
             Browser browser = portal.NewBrowser().Login(user, password);
             if (contract != null)
                 browser.CallPageMethod("/Pages/Overview.aspx/UpdateContract", "{\"contractID\":\"" + contract + "\"}");
-            string text = Text(browser.Get("/Pages/Readings" + leg));
+            string text = Browser.TextOf(browser.Get("/Pages/Readings" + leg));
 
             foreach (string part in shown.Split('|'))
                 Assert.True(text.Contains(part), part + " not in: " + text);
@@ -70,7 +69,7 @@ namespace CalreRio.Portals.Tests
                 Assert.Contains("\"Result\":true", answer);
                 Assert.Contains("Leituras enviadas com sucesso!", answer);
 
-                string text = Text(browser.Get("/Pages/Readings"));
+                string text = Browser.TextOf(browser.Get("/Pages/Readings"));
                 Assert.Contains("Data Leitura Especial: " + DateTime.Now.ToString("dd/MM/yyyy") + " Vazio 99001,0 Site Ponta 99002,0 Site Cheias 99003,5 Site", text);
                 Assert.Contains("Cheias - Última Leitura 99003,50 kWh", text);
                 // and the chart's current month counts them
@@ -100,14 +99,9 @@ namespace CalreRio.Portals.Tests
             Assert.Contains(SendError, answer);
 
             Browser owner = portal.NewBrowser().Login(contract == "CT2001" ? "C002" : "C001", contract == "CT2001" ? "pass2" : "pass1");
-            Assert.DoesNotContain("12500,0", Text(owner.Get("/Pages/Readings")));
+            Assert.DoesNotContain("12500,0", Browser.TextOf(owner.Get("/Pages/Readings")));
         }
 
         /// <summary>The page's visible text, whitespace collapsed.</summary>
-        private static string Text(string html)
-        {
-            string text = Regex.Replace(html, "<script.*?</script>|<[^>]+>", " ", RegexOptions.Singleline);
-            return Regex.Replace(WebUtility.HtmlDecode(text), "\\s+", " ");
-        }
     }
 }
