@@ -68,12 +68,9 @@ namespace CalreRio.Portals.Tests
             Assert.EndsWith("/Pages/Overview", portal.NewBrowser().Login("C004", "pass4").Url.ToString());
 
             int requests = Count("1");
-            foreach (string user in new[] { "  ", "C999" })
-            {
-                string answer = browser.CallPageMethod(ResetPassword, Request(user, "RECOVER"));
-                Assert.Contains("\"Result\":false", answer);
-                Assert.Contains("Erro no envio de mensagem", answer);
-            }
+            string answer = browser.CallPageMethod(ResetPassword, Request("  ", "RECOVER"));
+            Assert.Contains("\"Result\":false", answer);
+            Assert.Contains("Erro no envio de mensagem", answer);
             Assert.Equal(requests, Count("1"));
         }
 

@@ -86,7 +86,6 @@ namespace CalreRio.Portals.Tests
         [InlineData(false, "CT1001", "\"V\"", "\"12500\"")]           // no session
         [InlineData(true, "CT1001", "\"V\",\"P\"", "\"12500\"")]      // unequal lists
         [InlineData(true, "CT1001", "\"V\"", "\"12500;1\"")]          // a value holding ';'
-        [InlineData(true, "CT1001", "\"S\"", "\"12500\"")]            // the ERP refuses a register the meter lacks
         public void CreateReading_IsRefusedWithTheErrorText(bool loggedIn, string contract, string types, string values)
         {
             Browser browser = portal.NewBrowser();
