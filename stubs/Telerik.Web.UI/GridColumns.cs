@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for ASP.NET AJAX (Telerik.Web.UI): the grid's columns (bound, button and template) and their collection.
+// Stand-in for Telerik UI for ASP.NET AJAX (Telerik.Web.UI): the grid's columns (bound and template) and their collection.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -85,52 +85,6 @@ namespace Telerik.Web.UI
         protected internal override void InitializeCell(TableCell cell, GridDataItem item)
         {
             cell.Text = HttpUtility.HtmlEncode(FormatValue(Eval(item, DataField), DataFormatString));
-        }
-    }
-
-    public enum GridButtonColumnType
-    {
-        LinkButton,
-        PushButton
-    }
-
-    /// <summary>
-    /// A postback link (or button) in each row; clicking it raises the grid's ItemCommand with
-    /// CommandName and CommandArgument. Its text is Text, or DataTextField formatted by
-    /// DataTextFormatString.
-    /// </summary>
-    public class GridButtonColumn : GridColumn
-    {
-        public string CommandName { get; set; }
-
-        public string CommandArgument { get; set; }
-
-        public string Text { get; set; }
-
-        public string DataTextField { get; set; }
-
-        public string DataTextFormatString { get; set; }
-
-        [DefaultValue(GridButtonColumnType.LinkButton)]
-        public GridButtonColumnType ButtonType { get; set; }
-
-        protected internal override void InitializeCell(TableCell cell, GridDataItem item)
-        {
-            string text = string.IsNullOrEmpty(DataTextField) ? Text : FormatValue(Eval(item, DataTextField), DataTextFormatString);
-            IButtonControl button;
-            if (ButtonType == GridButtonColumnType.PushButton)
-            {
-                button = new Button { Text = text };
-            }
-            else
-            {
-                button = new LinkButton { Text = HttpUtility.HtmlEncode(text) };
-            }
-
-            button.CommandName = CommandName;
-            button.CommandArgument = CommandArgument;
-            button.CausesValidation = false;
-            cell.Controls.Add((Control)button);
         }
     }
 
