@@ -30,7 +30,7 @@
         <p><asp:Label ID="lblNIB" runat="server" AssociatedControlID="txtNIB" /><br /><asp:TextBox ID="txtNIB" runat="server" /></p>
         <p>
             <a href="#" onclick="return sendChangeNib();"><asp:Literal ID="ltrBtnSend" runat="server" /></a>
-            <asp:Image ID="imgLoad" runat="server" AlternateText="..." style="display: none" />
+            <asp:Image ID="imgLoad" runat="server" AlternateText="..." ImageUrl="/Images/loading.svg" style="display: none" />
             <span id="changeNibAnswer"></span>
         </p>
         <input type="hidden" id="hdn_change_password_field_all" runat="server" />

@@ -8,7 +8,7 @@
     <script src="/Scripts/portal.js"></script>
 </head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" defaultbutton="btnResetPassword">
         <div class="content">
             <h1 id="title" runat="server"></h1>
             <p><asp:TextBox ID="txtYourClientID" runat="server" /></p>

@@ -7,7 +7,7 @@
     <link rel="stylesheet" href="/Styles/portal.css" />
 </head>
 <body>
-    <form id="form1" runat="server">
+    <form id="form1" runat="server" defaultbutton="asd">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <div class="content">
             <div class="language">

@@ -35,7 +35,7 @@
         </table>
         <p class="reading-entry">
             <a href="#" onclick="return sendReadings();"><asp:Literal ID="ltrBtnSend" runat="server" /></a>
-            <asp:Image ID="imgLoad" runat="server" AlternateText="..." style="display: none" />
+            <asp:Image ID="imgLoad" runat="server" AlternateText="..." ImageUrl="/Images/loading.svg" style="display: none" />
             <span id="sendReadingsAnswer"></span>
         </p>
         <p id="readingNotice" class="error"></p>
