@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using Xunit;
 
 namespace CalreRio.Portals.Tests
@@ -84,17 +83,10 @@ namespace CalreRio.Portals.Tests
             return "{\"UserName\":\"" + user + "\",\"RequestFor\":\"" + requestFor + "\"}";
         }
 
-        /// <summary>The recorded requests that match a condition, read with the sqlite3 command.</summary>
+        /// <summary>The recorded requests that match a condition.</summary>
         private int Count(string where)
         {
-            var info = new ProcessStartInfo("sqlite3", portal.Database + " \"SELECT COUNT(*) FROM access_requests WHERE " + where + "\"")
-                { UseShellExecute = false, RedirectStandardOutput = true };
-            using (Process run = Process.Start(info))
-            {
-                string output = run.StandardOutput.ReadToEnd();
-                run.WaitForExit();
-                return int.Parse(output.Trim());
-            }
+            return int.Parse(portal.Sql("SELECT COUNT(*) FROM access_requests WHERE " + where));
         }
     }
 }

@@ -59,11 +59,16 @@ namespace CalreRio.Portals.Tests
             throw new InvalidOperationException("The portal did not start.");
         }
 
-        /// <summary>Runs SQL on the instance's database with the sqlite3 command.</summary>
-        public void Sql(string sql)
+        /// <summary>Runs SQL on the instance's database with the sqlite3 command; answers what it prints.</summary>
+        public string Sql(string sql)
         {
-            var run = Process.Start(new ProcessStartInfo("sqlite3", Database + " \"" + sql + "\"") { UseShellExecute = false });
-            run.WaitForExit();
+            var info = new ProcessStartInfo("sqlite3", Database + " \"" + sql + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process run = Process.Start(info))
+            {
+                string output = run.StandardOutput.ReadToEnd();
+                run.WaitForExit();
+                return output.Trim();
+            }
         }
 
         public Browser NewBrowser()
