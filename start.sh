@@ -39,6 +39,9 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $data/www;
+        # Mono renders the Login form's action relative to the page that Global.asax rewrites "/" to
+        # ("Login.aspx"): its postback from the start address comes here.
+        rewrite ^/Login\.aspx\$ /Pages/Login.aspx;
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";

@@ -17,8 +17,9 @@ namespace CalreRio.Portals.Tests
         public void Login_TakesTheRightPassword_AndGivesEachRefusalItsMessage()
         {
             Assert.EndsWith("/Pages/Overview", portal.NewBrowser().Login("C001", "pass1").Url.ToString());
+            Assert.EndsWith("/Pages/Overview", portal.NewBrowser().Login("C001", "pass1", "/").Url.ToString());
 
-            Browser wrong = portal.NewBrowser().Login("C001", "wrong");
+            Browser wrong = portal.NewBrowser().Login("C001", "wrong", "/");
             Assert.EndsWith("/Pages/Login?Error", wrong.Url.ToString());
             Assert.Contains("Utilizador não registado", wrong.Html);
 
@@ -27,7 +28,7 @@ namespace CalreRio.Portals.Tests
             Assert.Contains("Utilizador não possui contratos", noContract.Html);
 
             Browser empty = portal.NewBrowser().Login("C001", "");
-            Assert.EndsWith("/Pages/Login", empty.Url.ToString());
+            Assert.EndsWith("/Pages/Login.aspx", empty.Url.ToString());
             Assert.Contains("Utilizador não registado", empty.Html);
         }
 

@@ -118,7 +118,7 @@ namespace CalreRio.Portals.Tests
             return Read(client.GetAsync(path).Result);
         }
 
-        /// <summary>Posts the last page's form back with its hidden fields and the given fields.</summary>
+        /// <summary>Posts the last page's form to its action, as a browser does, with its hidden fields and the given fields.</summary>
         public string PostBack(IDictionary<string, string> fields)
         {
             var form = new Dictionary<string, string>();
@@ -129,7 +129,8 @@ namespace CalreRio.Portals.Tests
             }
             foreach (var field in fields)
                 form[field.Key] = field.Value;
-            return Read(client.PostAsync(Url, new FormUrlEncodedContent(form)).Result);
+            string action = WebUtility.HtmlDecode(Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"").Groups[1].Value);
+            return Read(client.PostAsync(new Uri(Url, action), new FormUrlEncodedContent(form)).Result);
         }
 
         /// <summary>Clicks the last page's LinkButton whose id ends with the given one (a postback).</summary>
@@ -148,9 +149,9 @@ namespace CalreRio.Portals.Tests
             return response.Content.ReadAsStringAsync().Result;
         }
 
-        public Browser Login(string user, string password)
+        public Browser Login(string user, string password, string from = "/Pages/Login")
         {
-            Get("/Pages/Login");
+            Get(from);
             PostBack(new Dictionary<string, string> { { "txtUsername", user }, { "txtPassword", password } });
             return this;
         }
