@@ -51,7 +51,7 @@ namespace CalreRio.Portals.Clients
             }
             else if (url.Contains("/Pages/ForgotAccount") && Request.QueryString.Count > 0)
             {
-                Context.RewritePath("~/Pages/ForgotAccount.aspx?qsRequestFor=" + HttpUtility.UrlEncode(Request.QueryString[0].Split(',')[0]) + "&qsUserName=" + HttpUtility.UrlEncode(Request.QueryString[0].Split(',')[1]));
+                Context.RewritePath("~/Pages/ForgotAccount.aspx?qsRequestFor=" + HttpUtility.UrlEncode(Request.QueryString[0].Split(',')[0]) + "&qsUserName=" + HttpUtility.UrlEncode(Request.QueryString[0].Split(',').ElementAtOrDefault(1)));
             }
         }
 

@@ -62,8 +62,7 @@ namespace CalreRio.Portals.Clients.App_Code
 
             List<ContractsBean> lstLeters = new List<ContractsBean>();
 
-            // Holds the result for the last "mc|" contract in the loop, not for the
-            // multiCommContract passed in.
+            // Whether the loop's current "mc|" contract has both parts.
             bool isValidMultiContract = true;
 
             foreach (ContractsBean cb in lstContracts)
@@ -110,7 +109,7 @@ namespace CalreRio.Portals.Clients.App_Code
 
             if (isMultiContract && multiCommContract != null)
             {
-                if (isValidMultiContract)
+                if (multiCommContract.ContractELAndGN.Count >= 2)
                 {
                     topBar.SetupMultiContract(multiCommContract);
                 }

@@ -31,8 +31,8 @@ namespace CalreRio.Portals.Clients.Controls
         string strTitleConsumptionHistory = "";
         string strNumContrct = string.Empty;
         /// <summary>
-        /// Holds the raw session language; createBarChart calls Trim on it for yearly charts, so a
-        /// missing SelectedLanguage throws there even though GetCultureInfo falls back to pt-PT.
+        /// Holds the session language, pt-PT when there is none, as in GetCultureInfo; createBarChart
+        /// reads it for the yearly axis labels.
         /// </summary>
         string language = null;
          
@@ -51,6 +51,7 @@ namespace CalreRio.Portals.Clients.Controls
             this.strNumContrct = strNumContrct;
 
             language = Session["SelectedLanguage"] as string;
+            if (string.IsNullOrEmpty(language)) language = "pt-PT";
             
             //ler cultura
             Tuple<CultureInfo, ResourceManager> tpResources = GetCultureInfo();
@@ -326,19 +327,17 @@ namespace CalreRio.Portals.Clients.Controls
                              case "Dec":
                                  strMonth = "Dic";
                                  break;
-                            // The Spanish branch returns the same forms as Portuguese for these
-                            // months.
                             case "Feb":
-                                 strMonth = "Fev";
+                                 strMonth = "Feb";
                                  break;
                              case "May":
-                                 strMonth = "Mai";
+                                 strMonth = "May";
                                  break;                            
                              case "Sep":
-                                 strMonth = "Set";
+                                 strMonth = "Sep";
                                  break;
                              case "Oct":
-                                 strMonth = "Out";
+                                 strMonth = "Oct";
                                  break;
                             
                              default:

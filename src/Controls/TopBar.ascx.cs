@@ -17,12 +17,10 @@ namespace CalreRio.Portals.Clients.Controls
     {
         #region CONSTANTS
         /// <summary>
-        /// These fields are static, so they are shared by every request and user; PreRender
-        /// overwrites them for all, and a concurrent request can translate with another user's
-        /// language.
+        /// Each request's top bar holds its own; PreRender sets them to the session's language.
         /// </summary>
-        public static CultureInfo ci = new CultureInfo("pt-PT");
-        public static ResourceManager rm = new ResourceManager("Resources.utilities", System.Reflection.Assembly.Load("App_GlobalResources"));
+        public CultureInfo ci = new CultureInfo("pt-PT");
+        public ResourceManager rm = new ResourceManager("Resources.utilities", System.Reflection.Assembly.Load("App_GlobalResources"));
         #endregion
 
         protected void Page_Load(object sender, EventArgs e)

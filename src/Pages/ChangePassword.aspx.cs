@@ -23,8 +23,8 @@ namespace CalreRio.Portals.Clients.Pages
         private string strContractNumber = string.Empty;
         bool isMultiContract = false;
 
-        private static CultureInfo ci = new CultureInfo("pt-PT");
-        private static ResourceManager rm = new ResourceManager("Resources.utilities", Assembly.Load("App_GlobalResources"));
+        private CultureInfo ci = new CultureInfo("pt-PT");
+        private ResourceManager rm = new ResourceManager("Resources.utilities", Assembly.Load("App_GlobalResources"));
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -87,6 +87,12 @@ namespace CalreRio.Portals.Clients.Pages
             ClientBean client = HttpContext.Current.Session["Client"] as ClientBean;
             string selectedContract = HttpContext.Current.Session["SelectedContract"] as string;
 
+            // The session's language, as GetCultureInfo reads it.
+            string language = HttpContext.Current.Session["SelectedLanguage"] as string;
+            string resource = HttpContext.Current.Session["SelectedLanguageResource"] as string;
+            CultureInfo ci = new CultureInfo(string.IsNullOrEmpty(language) ? "pt-PT" : language);
+            ResourceManager rm = new ResourceManager("Resources." + (string.IsNullOrEmpty(resource) ? "utilities" : resource), Assembly.Load("App_GlobalResources"));
+
             if (client != null)
             {
                 string typeContract = "";
@@ -115,6 +121,7 @@ namespace CalreRio.Portals.Clients.Pages
                             }
                             else if (NAVFunctions.FalaNavision("ALTERAPASS;" + selectedContract + ";" + NewPassword + ";" + typeContract + ";" + client.ClientID))
                             {
+                                client.ClientPassword = NewPassword;
                                 result.Result = true;
                                 result.Content = rm.GetString("suc_change_password", ci);
                             }

@@ -528,21 +528,20 @@ namespace CalreRio.Portals.Clients.Pages
             {
                 StringBuilder sbEnergContractdPotential = new StringBuilder();
                 // Each nonzero period power is parsed with Portuguese culture (comma decimal),
-                // then cut to its first 6 characters. A value shorter than 6 characters throws
-                // here. Example: "6,9000" gives "P1: 6,9000 Kw". The trailing ", " is then
-                // trimmed.
+                // then cut to at most its first 6 characters. Example: "6,9000" gives
+                // "P1: 6,9000 Kw". The trailing ", " is then trimmed.
                 if (!string.IsNullOrEmpty(contract.Energy1ContractedOuput) && Convert.ToDecimal(contract.Energy1ContractedOuput, new System.Globalization.CultureInfo("pt-PT")) != 0)
-                    sbEnergContractdPotential.Append("P1: " + contract.Energy1ContractedOuput.Substring(0, 6) + " Kw, ");
+                    sbEnergContractdPotential.Append("P1: " + contract.Energy1ContractedOuput.Substring(0, Math.Min(6, contract.Energy1ContractedOuput.Length)) + " Kw, ");
                 if (!string.IsNullOrEmpty(contract.Energy2ContractedOuput) && Convert.ToDecimal(contract.Energy2ContractedOuput, new System.Globalization.CultureInfo("pt-PT")) != 0)
-                    sbEnergContractdPotential.Append("P2: " + contract.Energy2ContractedOuput.Substring(0, 6) + " Kw, ");
+                    sbEnergContractdPotential.Append("P2: " + contract.Energy2ContractedOuput.Substring(0, Math.Min(6, contract.Energy2ContractedOuput.Length)) + " Kw, ");
                 if (!string.IsNullOrEmpty(contract.Energy3ContractedOuput) && Convert.ToDecimal(contract.Energy3ContractedOuput, new System.Globalization.CultureInfo("pt-PT")) != 0)
-                    sbEnergContractdPotential.Append("P3: " + contract.Energy3ContractedOuput.Substring(0, 6) + " Kw, ");
+                    sbEnergContractdPotential.Append("P3: " + contract.Energy3ContractedOuput.Substring(0, Math.Min(6, contract.Energy3ContractedOuput.Length)) + " Kw, ");
                 if (!string.IsNullOrEmpty(contract.Energy4ContractedOuput) && Convert.ToDecimal(contract.Energy4ContractedOuput, new System.Globalization.CultureInfo("pt-PT")) != 0)
-                    sbEnergContractdPotential.Append("P4: " + contract.Energy4ContractedOuput.Substring(0, 6) + " Kw, ");
+                    sbEnergContractdPotential.Append("P4: " + contract.Energy4ContractedOuput.Substring(0, Math.Min(6, contract.Energy4ContractedOuput.Length)) + " Kw, ");
                 if (!string.IsNullOrEmpty(contract.Energy5ContractedOuput) && Convert.ToDecimal(contract.Energy5ContractedOuput, new System.Globalization.CultureInfo("pt-PT")) != 0)
-                    sbEnergContractdPotential.Append("P5: " + contract.Energy5ContractedOuput.Substring(0, 6) + " Kw, ");
+                    sbEnergContractdPotential.Append("P5: " + contract.Energy5ContractedOuput.Substring(0, Math.Min(6, contract.Energy5ContractedOuput.Length)) + " Kw, ");
                 if (!string.IsNullOrEmpty(contract.Energy6ContractedOuput) && Convert.ToDecimal(contract.Energy6ContractedOuput, new System.Globalization.CultureInfo("pt-PT")) != 0)
-                    sbEnergContractdPotential.Append("P6: " + contract.Energy6ContractedOuput.Substring(0, 6) + " Kw, ");
+                    sbEnergContractdPotential.Append("P6: " + contract.Energy6ContractedOuput.Substring(0, Math.Min(6, contract.Energy6ContractedOuput.Length)) + " Kw, ");
                 ltrContractPot.Text = sbEnergContractdPotential.ToString().Trim().TrimEnd(',').Trim();
 
                 ContractDetailsTitle.Text = Resources.utilities.contrac_ + Resources.utilities._electricity;

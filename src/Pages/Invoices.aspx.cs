@@ -251,15 +251,15 @@ namespace CalreRio.Portals.Clients.Pages
                 {
                     if (!String.IsNullOrEmpty(fromDate) && !String.IsNullOrEmpty(toDate))
                     {
-                        list = currentAccountList.Where(s => s.PostingDate >= Convert.ToDateTime(fromDate) && s.PostingDate <= Convert.ToDateTime(toDate)).ToList();
+                        list = currentAccountList.Where(s => s.PostingDate >= DateTime.ParseExact(fromDate, "dd/MM/yyyy", null) && s.PostingDate <= DateTime.ParseExact(toDate, "dd/MM/yyyy", null)).ToList();
                     }
                     else if (!String.IsNullOrEmpty(fromDate) && String.IsNullOrEmpty(toDate.Trim()))
                     {
-                        list = currentAccountList.Where(s => s.PostingDate >= Convert.ToDateTime(fromDate)).ToList();
+                        list = currentAccountList.Where(s => s.PostingDate >= DateTime.ParseExact(fromDate, "dd/MM/yyyy", null)).ToList();
                     }
                     else if (String.IsNullOrEmpty(fromDate) && !String.IsNullOrEmpty(toDate.Trim()))
                     {
-                        list = currentAccountList.Where(s => s.PostingDate <= Convert.ToDateTime(toDate)).ToList();
+                        list = currentAccountList.Where(s => s.PostingDate <= DateTime.ParseExact(toDate, "dd/MM/yyyy", null)).ToList();
                     }
                 }
             }

@@ -91,13 +91,13 @@ namespace CalreRio.Portals.Clients.Pages
                         {
                             rdbtnSelectedType.Items.FindByValue(Resources.utilities.CommercializationTypeCode_GN).Selected = true;
 
-                            strPlotContractNum = multiCommContract.ContractELAndGN[1].ContractNumber;
+                            strPlotContractNum = multiCommContract.ContractELAndGN[0].ContractNumber;
                         }
                         else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == Resources.utilities.CommercializationTypeCode_EL && strtype == "EL")
                         {
                             rdbtnSelectedType.Items.FindByValue(Resources.utilities.CommercializationTypeCode_EL).Selected = true;
 
-                            strPlotContractNum = multiCommContract.ContractELAndGN[0].ContractNumber;
+                            strPlotContractNum = multiCommContract.ContractELAndGN[1].ContractNumber;
                         }
                         else if(multiCommContract.ContractELAndGN[1].CommercializationTypeCode == Resources.utilities.CommercializationTypeCode_GN && strtype == "GN")
                         {
@@ -308,6 +308,15 @@ namespace CalreRio.Portals.Clients.Pages
         public static Constants.ResultWeb GetMsgByRequestId(string MessageID)
         {
             Constants.ResultWeb resultWeb = new Constants.ResultWeb();
+
+            // Only a message of the session's selected contract, which UpdateContract keeps to
+            // the client's own.
+            string contractID = HttpContext.Current.Session["SelectedContract"] as string;
+            if (HttpContext.Current.Session["ClientID"] == null || contractID == null
+                || !GetMessages.GetMessagesByContractID_Clients(contractID).Any(m => m.MessageID == Convert.ToInt32(MessageID)))
+            {
+                return resultWeb;
+            }
 
             string strMsg = GenericMethods.getMessagesFromID(Convert.ToInt32(MessageID));
 

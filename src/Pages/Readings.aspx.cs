@@ -119,13 +119,13 @@ namespace CalreRio.Portals.Clients.Pages
                         {
                             //Source GN
                             rdbtnSelectedType.Items.FindByValue(Resources.utilities.CommercializationTypeCode_GN).Selected = true;
-                            contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
+                            contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
                         }
                         else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "EL" && contractType == "EL")
                         {
                             //Source EL
                             rdbtnSelectedType.Items.FindByValue(Resources.utilities.CommercializationTypeCode_EL).Selected = true;
-                            contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
+                            contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
                         }
                         else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "GN" && contractType == "GN")
                         {
@@ -332,12 +332,12 @@ namespace CalreRio.Portals.Clients.Pages
                 else if (multiCommContract.ContractELAndGN[0].CommercializationTypeCode == "GN" && contractType == "GN")
                 {
                     //Source GN
-                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
+                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
                 }
                 else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "EL" && contractType == "EL")
                 {
                     //Source EL
-                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
+                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
                 }
                 else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "GN" && contractType == "GN")
                 {
@@ -426,12 +426,12 @@ namespace CalreRio.Portals.Clients.Pages
                 else if (multiCommContract.ContractELAndGN[0].CommercializationTypeCode == "GN" && contractType == "GN")
                 {
                     //Source GN
-                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
+                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
                 }
                 else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "EL" && contractType == "EL")
                 {
                     //Source EL
-                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
+                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
                 }
                 else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "GN" && contractType == "GN")
                 {
@@ -513,12 +513,12 @@ namespace CalreRio.Portals.Clients.Pages
                 else if (multiCommContract.ContractELAndGN[0].CommercializationTypeCode == "GN" && contractType == "GN")
                 {
                     //Source GN
-                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
+                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
                 }
                 else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "EL" && contractType == "EL")
                 {
                     //Source EL
-                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[0].ContractNumber);
+                    contract = GetData.GetContractsInfo.GetContractByContractIDAndClientID(strClientID, multiCommContract.ContractELAndGN[1].ContractNumber);
                 }
                 else if (multiCommContract.ContractELAndGN[1].CommercializationTypeCode == "GN" && contractType == "GN")
                 {

@@ -30,6 +30,13 @@ namespace CalreRio.Portals.Tests
             Assert.Contains("getElementById('lnkPaymentAgreement').className = 'show'", html);
             Assert.DoesNotContain("FT2611-CT1001", text);
             Assert.DoesNotContain("FT2611-MC2001", text);
+
+            // The invoices' second page keeps one billing chart.
+            Browser browser = portal.NewBrowser().Login("C002", "pass2");
+            browser.Get(Page);
+            text = Browser.TextOf(browser.Click("RadGridInvoices\\$pager\\$p2"));
+            Assert.Single(Regex.Matches(text, "Faturação Por Mês CT2001"));
+            Assert.DoesNotContain("FT2611-CT2001 Fatura 01/11/2026", text);
         }
 
         [Theory]

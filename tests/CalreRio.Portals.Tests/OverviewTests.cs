@@ -94,6 +94,10 @@ namespace CalreRio.Portals.Tests
             // The oldest (last) row: "...eletrónica.|Resposta: ..." with '|' as a line break.
             string answer = Read(browser, ids.Last());
             Assert.Contains("Gostaria de saber como aderir à fatura eletrónica.</br>Resposta:", answer);
+
+            // Not to another client, nor without a session.
+            foreach (Browser other in new[] { portal.NewBrowser().Login("C002", "pass2"), portal.NewBrowser() })
+                Assert.Contains("\"Result\":false,\"Content\":null", Read(other, ids.Last()));
         }
 
         [Fact]
@@ -137,6 +141,24 @@ namespace CalreRio.Portals.Tests
             html = browser.PostBack(new Dictionary<string, string> { { "__EVENTTARGET", LegRadios + "$0" }, { LegRadios, "EL" } });
             Assert.EndsWith("/Pages/Overview?EL", browser.Url.ToString());
             Assert.Contains("Consumos Por MêsCT2005", Browser.TextOf(html));
+        }
+
+        [Fact]
+        public void TopBar_ShowsTheSelectedMultiContractWhenTheClientsLastHasOnePart()
+        {
+            try
+            {
+                portal.Sql("INSERT INTO multi_contracts (multi_contract_no, client_id, electronic_invoice) VALUES ('MC2999', 'C002', '0');" +
+                    "INSERT INTO contracts (contract_no, client_id, multi_contract_no, type_code, electronic_invoice, autoconsumption, electric_mobility, cpe) " +
+                    "VALUES ('CT2999', 'C002', 'MC2999', 'EL', '0', 0, 0, 'PT0002000099999999ZZ')");
+                Browser browser = portal.NewBrowser().Login("C002", "pass2");
+                SelectContract(browser, "mc|MC2001");
+                Assert.Contains("MC2001 CPE:PT0002000034567890IJ CUI:PT1601000000023456KL", Browser.TextOf(browser.Get("/Pages/Overview")));
+            }
+            finally
+            {
+                portal.Sql("DELETE FROM contracts WHERE contract_no = 'CT2999'; DELETE FROM multi_contracts WHERE multi_contract_no = 'MC2999'");
+            }
         }
 
         private static void SelectContract(Browser browser, string contract)

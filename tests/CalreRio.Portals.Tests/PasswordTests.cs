@@ -60,6 +60,11 @@ namespace CalreRio.Portals.Tests
         [Fact]
         public void Refusals_GetTheirMessages_AndChangeNothing()
         {
+            // Another user's English page leaves this user's messages in Portuguese.
+            Browser english = portal.NewBrowser().Login("C001", "pass1");
+            english.CallPageMethod("/Pages/Contract.aspx/UpdateLanguageSelection", "{\"setLanguage\":\"en-GB\",\"setResource\":\"utilities_English\"}");
+            Assert.Contains("Change password", english.Get("/Pages/Change-Password"));
+
             Browser browser = portal.NewBrowser().Login("C004", "pass4");
             Assert.Contains("são obrigatórios", browser.CallPageMethod(ChangePasswordF, Change("pass4", "", "")));
             Assert.Contains("atual não esta correta", browser.CallPageMethod(ChangePasswordF, Change("wrong", "novo4", "novo4")));
