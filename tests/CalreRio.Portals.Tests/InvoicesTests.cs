@@ -20,7 +20,8 @@ namespace CalreRio.Portals.Tests
         [Fact]
         public void InvoicesPage_ShowsTheContractsInvoicesBillingChartMovementsAndAgreements()
         {
-            string html = portal.NewBrowser().Login("C002", "pass2").Get(Page);
+            Browser browser = portal.NewBrowser().Login("C002", "pass2");
+            string html = browser.Get(Page);
             string text = Browser.TextOf(html);
 
             Assert.Contains("FT2611-CT2001 Fatura 01/11/2026 30/11/2026 03/12/2026 23/12/2026 71,30 71,30 Em aberto", text);
@@ -32,8 +33,6 @@ namespace CalreRio.Portals.Tests
             Assert.DoesNotContain("FT2611-MC2001", text);
 
             // The invoices' second page keeps one billing chart.
-            Browser browser = portal.NewBrowser().Login("C002", "pass2");
-            browser.Get(Page);
             text = Browser.TextOf(browser.Click("RadGridInvoices\\$pager\\$p2"));
             Assert.Single(Regex.Matches(text, "Faturação Por Mês CT2001"));
             Assert.DoesNotContain("FT2611-CT2001 Fatura 01/11/2026", text);
